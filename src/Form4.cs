@@ -158,9 +158,7 @@ private void InitializeComponent()
                 // ticks run.
                 Close();
                 My.MyProject.Forms.Form5.Close();
-                MsgBoxStyle argStyle = MsgBoxStyle.Question | MsgBoxStyle.DefaultButton2;
-                string argPrompt = "The game has been successfully tweaked. ";
-                object argCancel = Interaction.MsgBox(argPrompt, argStyle);
+                Interaction.MsgBox("The game has been successfully tweaked. ", MsgBoxStyle.Question | MsgBoxStyle.DefaultButton2);
             }
             else
             {
